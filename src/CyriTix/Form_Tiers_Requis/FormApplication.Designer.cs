@@ -702,7 +702,7 @@ namespace CyriTix
             // dateTimePicker_DLinscACT
             // 
             this.dateTimePicker_DLinscACT.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.dateTimePicker_DLinscACT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.vactreloadBindingSource, "date_inscLimit", true));
+            this.dateTimePicker_DLinscACT.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.vactreloadBindingSource, "date_inscLimit", true));
             this.dateTimePicker_DLinscACT.Enabled = false;
             this.dateTimePicker_DLinscACT.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_DLinscACT.Location = new System.Drawing.Point(342, 33);
@@ -713,7 +713,7 @@ namespace CyriTix
             // dateTimePicker_DDACT
             // 
             this.dateTimePicker_DDACT.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.dateTimePicker_DDACT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.vactreloadBindingSource, "date_debut", true));
+            this.dateTimePicker_DDACT.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.vactreloadBindingSource, "date_debut", true));
             this.dateTimePicker_DDACT.Enabled = false;
             this.dateTimePicker_DDACT.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_DDACT.Location = new System.Drawing.Point(116, 205);
@@ -724,7 +724,7 @@ namespace CyriTix
             // dateTimePicker_DFACT
             // 
             this.dateTimePicker_DFACT.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.dateTimePicker_DFACT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.vactreloadBindingSource, "date_fin", true));
+            this.dateTimePicker_DFACT.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.vactreloadBindingSource, "date_fin", true));
             this.dateTimePicker_DFACT.Enabled = false;
             this.dateTimePicker_DFACT.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_DFACT.Location = new System.Drawing.Point(342, 205);
@@ -735,7 +735,7 @@ namespace CyriTix
             // dateTimePicker_DRDVACT
             // 
             this.dateTimePicker_DRDVACT.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.dateTimePicker_DRDVACT.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.vactreloadBindingSource, "date_rdv", true));
+            this.dateTimePicker_DRDVACT.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.vactreloadBindingSource, "date_rdv", true));
             this.dateTimePicker_DRDVACT.Enabled = false;
             this.dateTimePicker_DRDVACT.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePicker_DRDVACT.Location = new System.Drawing.Point(342, 377);
@@ -1631,7 +1631,7 @@ namespace CyriTix
             // dateTimePicker_CotiADH
             // 
             this.dateTimePicker_CotiADH.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.dateTimePicker_CotiADH.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adhBindingSource, "date_cotis", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.dateTimePicker_CotiADH.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.adhBindingSource, "date_cotis", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.dateTimePicker_CotiADH.Enabled = false;
             this.dateTimePicker_CotiADH.Location = new System.Drawing.Point(224, 54);
             this.dateTimePicker_CotiADH.Name = "dateTimePicker_CotiADH";
@@ -1661,7 +1661,7 @@ namespace CyriTix
             // dateTimePicker_InscADH
             // 
             this.dateTimePicker_InscADH.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.dateTimePicker_InscADH.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adhBindingSource, "date_insc", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.dateTimePicker_InscADH.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.adhBindingSource, "date_insc", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.dateTimePicker_InscADH.Enabled = false;
             this.dateTimePicker_InscADH.Location = new System.Drawing.Point(224, 11);
             this.dateTimePicker_InscADH.Name = "dateTimePicker_InscADH";
@@ -2089,6 +2089,7 @@ namespace CyriTix
             this.dataGridView_ViewACTPresent.AllowUserToResizeRows = false;
             this.dataGridView_ViewACTPresent.AutoGenerateColumns = false;
             this.dataGridView_ViewACTPresent.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView_ViewACTPresent.RowTemplate.Height = 30;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -2248,6 +2249,7 @@ namespace CyriTix
             this.dataGridView_ADH.AllowUserToResizeRows = false;
             this.dataGridView_ADH.AutoGenerateColumns = false;
             this.dataGridView_ADH.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView_ADH.RowTemplate.Height = 30;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
