@@ -347,7 +347,6 @@ namespace CyriTix
             // 
             // comboBox_actINSC
             // 
-            this.comboBox_actINSC.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.actBindingSource, "nom", true));
             this.comboBox_actINSC.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.actBindingSource, "nom", true));
             this.comboBox_actINSC.DataSource = this.actBindingSource;
             this.comboBox_actINSC.DisplayMember = "nom";
