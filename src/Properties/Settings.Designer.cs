@@ -24,7 +24,6 @@ namespace CyriTix.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("User Id=cyritix;Password=cyritix;Host=localhost;Port=3306;Database=evnovel_bd2")]
         public string evnovel_bd2ConnectionString {
             get {
