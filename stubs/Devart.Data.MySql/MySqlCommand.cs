@@ -31,8 +31,6 @@ namespace Devart.Data.MySql
 
         public new MySqlConnection Connection { get; set; }
 
-        public new MySqlParameterCollection Parameters => parameters;
-
         protected override DbConnection DbConnection
         {
             get { return Connection; }

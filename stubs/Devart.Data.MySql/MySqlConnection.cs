@@ -32,14 +32,5 @@ namespace Devart.Data.MySql
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => Inner.BeginTransaction(isolationLevel);
 
         protected override DbCommand CreateDbCommand() => new MySqlCommand { Connection = this };
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                Inner.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -11,8 +11,6 @@ namespace Devart.Data.MySql
     {
         private readonly List<MySqlParameter> items = new List<MySqlParameter>();
 
-        public new MySqlParameter this[int index] => items[index];
-
         public override int Count => items.Count;
 
         public override object SyncRoot => ((ICollection)items).SyncRoot;

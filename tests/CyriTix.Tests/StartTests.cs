@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -29,18 +30,16 @@ namespace CyriTix.Tests
             Db.Settings["evnovel_bd2ConnectionString"] = connectionString.Replace("Port=3306", "Port=1");
             try
             {
-                var form = new FormApplication();
-                string message = null;
-                Ui.OnDialog<Form>(f => f.GetType().Name == "MessageBoxForm", box =>
+                var messages = new List<string>();
+                Ui.Answer(DialogResult.OK, messages);
+                using (var form = new FormApplication())
                 {
-                    message = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
-                    box.DialogResult = DialogResult.OK;
-                });
-                form.Show();
-                Ui.Pump();
+                    form.Show();
+                    Ui.Pump();
 
-                Assert.Equal("Erreur de connexion à la base de données.", message);
-                Assert.False(form.Visible);
+                    Assert.Equal(new[] { "Erreur de connexion à la base de données." }, messages);
+                    Assert.False(form.Visible);
+                }
             }
             finally
             {

@@ -56,10 +56,12 @@ namespace CyriTix.Tests
             row.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == property).Value;
 
         // Answers the next message box with the given button and keeps its text.
-        internal void Answer(DialogResult answer) =>
+        internal void Answer(DialogResult answer) => Answer(answer, Messages);
+
+        internal static void Answer(DialogResult answer, List<string> messages) =>
             OnDialog<Form>(f => f.GetType().Name == "MessageBoxForm", box =>
             {
-                Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                 box.DialogResult = answer;
             });
 
