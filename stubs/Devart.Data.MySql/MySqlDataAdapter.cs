@@ -4,30 +4,8 @@ using System.Data.Common;
 
 namespace Devart.Data.MySql
 {
+    // DbDataAdapter's own Select/Insert/Update/DeleteCommand and Fill serve the TableAdapters.
     public class MySqlDataAdapter : DbDataAdapter
     {
-        public new MySqlCommand SelectCommand
-        {
-            get { return (MySqlCommand)base.SelectCommand; }
-            set { base.SelectCommand = value; }
-        }
-
-        public new MySqlCommand InsertCommand
-        {
-            get { return (MySqlCommand)base.InsertCommand; }
-            set { base.InsertCommand = value; }
-        }
-
-        public new MySqlCommand UpdateCommand
-        {
-            get { return (MySqlCommand)base.UpdateCommand; }
-            set { base.UpdateCommand = value; }
-        }
-
-        public new MySqlCommand DeleteCommand
-        {
-            get { return (MySqlCommand)base.DeleteCommand; }
-            set { base.DeleteCommand = value; }
-        }
     }
 }
