@@ -141,9 +141,11 @@ namespace CyriTix.Tests
             Assert.Equal(new[] { "Balade des lacs", "Rallye du lac" }, Ui.Column(Activities, "nom").Cast<string>().OrderBy(n => n));
 
             years.SelectedIndex = -1;
+            Ui.Select(Activities, "nom", "Balade des lacs");
             ui.Click("button_RaffALL");
 
             Assert.Equal(4, Activities.Rows.Count);
+            Assert.Equal(new object[] { 1, 1 }, Ui.Column(ui.Grid("dataGridView_INSC_ACT"), "FK_idAct"));
         }
     }
 }

@@ -125,10 +125,10 @@ namespace CyriTix
             }
             else
             {
-                v_act_reloadTableAdapter.Fill(evnovel_bd2DataSet.v_act_reload);
                 v_insc_presentTableAdapter.Fill(evnovel_bd2DataSet.v_insc_present);
                 v_insc_adhTableAdapter.Fill(evnovel_bd2DataSet.v_insc_adh);
                 adhTableAdapter.Fill(evnovel_bd2DataSet.adh);
+                v_act_reloadTableAdapter.Fill(evnovel_bd2DataSet.v_act_reload);
             }
         }
 
