@@ -42,14 +42,7 @@ namespace CyriTix.Tests
                     (3, '{last}-11-20', 0, 1, 0, 0, '', 0, 1, 3);");
         }
 
-        internal static void Execute(string sql)
-        {
-            using (var connection = new MySqlConnection(ConnectionString))
-            {
-                connection.Open();
-                new MySqlCommand(sql, connection).ExecuteNonQuery();
-            }
-        }
+        internal static void Execute(string sql) => Scalar(sql);
 
         internal static object Scalar(string sql)
         {
