@@ -38,7 +38,8 @@ namespace CyriTix
             else
             {
                 string string1 = textBox_NbInvitINSC.Text;
-                nbInvit = int.Parse(string1);
+                // Un nombre d'invités qui n'est pas un nombre (ou que des espaces) compte pour 0
+                nbInvit = int.TryParse(string1, out int nbSaisi) ? nbSaisi : 0;
             }
 
             int Motorise, AccPassager;

@@ -23,7 +23,7 @@ namespace CyriTix.Tests
 
         private DataGridView Inscriptions => ui.Grid("dataGridView_INSC_ADH");
 
-        private void AddInscription(string activity, string button = "button_ValidModifAdh")
+        private void AddInscription(string activity, string button = "button_ValidModifAdh", string guests = "3")
         {
             string pseudo = null;
             Ui.OnDialog<FormAddInscription>(dialog =>
@@ -31,7 +31,7 @@ namespace CyriTix.Tests
                 pseudo = Ui.Find<TextBox>(dialog, "textBox_PseudoINSC").Text;
                 ComboBox activities = Ui.Find<ComboBox>(dialog, "comboBox_actINSC");
                 activities.SelectedIndex = activities.FindStringExact(activity);
-                Ui.Find<TextBox>(dialog, "textBox_NbInvitINSC").Text = "3";
+                Ui.Find<TextBox>(dialog, "textBox_NbInvitINSC").Text = guests;
                 Ui.Find<CheckBox>(dialog, "checkBox_MotoriseINSC").Checked = true;
                 Ui.Find<TextBox>(dialog, "textBox_CommINSC").Text = "avec side-car";
                 Ui.Click(dialog, button);
@@ -81,6 +81,16 @@ namespace CyriTix.Tests
 
             Assert.Equal("1 2 1 3 avec side-car 0", Db.Scalar("SELECT CONCAT_WS(' ', FK_idAdh, FK_idAct, motorise, nbrInv, comm, valid) FROM insc WHERE Id_Insc = 4"));
             Assert.Contains("Circuit Magny", Ui.Column(Inscriptions, "nom"));
+        }
+
+        [Fact]
+        public void AddInscription_GuestCountNotANumber_RecordsNoGuest()
+        {
+            ui.ShowMembers();
+            Ui.Select(ui.Grid("dataGridView_ADH"), "pseudo", "alice");
+            AddInscription("Circuit Magny", guests: "   ");
+
+            Assert.Equal(0, Db.Scalar("SELECT nbrInv FROM insc WHERE FK_idAdh = 1 AND FK_idAct = 2"));
         }
 
         [Fact]

@@ -94,9 +94,10 @@ namespace CyriTix.Tests
             Assert.True(ui.Find<TextBox>("textBox_NomADH").Enabled);
             ui.Find<TextBox>("textBox_NomADH").Text = "Dupont";
             ui.Find<TextBox>("textBox_VilleADH").Text = "Annecy";
+            ui.Find<TextBox>("textBox_CodePostalADH").Text = "";
             ui.Click("button_ValidModifAdh");
 
-            Assert.Equal($"Dupont Annecy 1 {Db.Year}-02-01", Db.Scalar("SELECT CONCAT_WS(' ', nom, ville, modif, DATE(date_cotis)) FROM adh WHERE pseudo = 'bob'"));
+            Assert.Equal($"Dupont Annecy 0 1 {Db.Year}-02-01", Db.Scalar("SELECT CONCAT_WS(' ', nom, ville, cp, modif, DATE(date_cotis)) FROM adh WHERE pseudo = 'bob'"));
             Assert.Contains("Dupont", Ui.Column(Members, "nom"));
             Assert.False(ui.Find<TextBox>("textBox_NomADH").Enabled);
         }

@@ -186,7 +186,8 @@ namespace CyriTix
                     // la modification n'affecte pas le PSEUDO => Autherise la modification
                     int? modifValue = (int?)currentADHRow.modif;
                     modifValue++;
-                    int? cpInt = int.Parse(textBox_CodePostalADH.Text);
+                    // Code postal vide ou qui n'est pas un nombre : 0, comme à l'ajout d'un adhérent
+                    int? cpInt = int.TryParse(textBox_CodePostalADH.Text, out int cp) ? cp : 0;
                     // Valeur de CHECKBOX :
                     int orgaADH;
                     if (checkBox_OrganisateurADH.Checked)
