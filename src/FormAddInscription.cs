@@ -7,7 +7,7 @@ namespace CyriTix
     {
         internal string addinscPseudo { get; private set; }
         internal int addinscAct { get; private set; }
-        internal int addinscsNbInvit { get; private set; }
+        internal int addinscNbInvit { get; private set; }
         internal int addinscInvitMoto { get; private set; }
         internal DateTime addinscDateInscript { get; private set; }
         internal string addinscComme { get; private set; }
@@ -37,9 +37,8 @@ namespace CyriTix
             }
             else
             {
-                string string1 = textBox_NbInvitINSC.Text;
                 // Un nombre d'invités qui n'est pas un nombre (ou que des espaces) compte pour 0
-                nbInvit = int.TryParse(string1, out int nbSaisi) ? nbSaisi : 0;
+                nbInvit = int.TryParse(textBox_NbInvitINSC.Text, out int nbSaisi) ? nbSaisi : 0;
             }
 
             int Motorise, AccPassager;
@@ -61,7 +60,7 @@ namespace CyriTix
             }
             addinscPseudo = textBox_PseudoINSC.Text;
             addinscAct = (int)comboBox_actINSC.SelectedValue;
-            addinscsNbInvit = nbInvit;
+            addinscNbInvit = nbInvit;
             addinscInvitMoto = InvitMoto;
             addinscDateInscript = dateTimePicker_InscINSC.Value;
             addinscComme = textBox_CommINSC.Text;

@@ -184,10 +184,10 @@ namespace CyriTix
                 if (pseudoexist == 0)
                 {
                     // la modification n'affecte pas le PSEUDO => Autherise la modification
-                    int? modifValue = (int?)currentADHRow.modif;
+                    int modifValue = (int)currentADHRow.modif;
                     modifValue++;
                     // Code postal vide ou qui n'est pas un nombre : 0, comme à l'ajout d'un adhérent
-                    int? cpInt = int.TryParse(textBox_CodePostalADH.Text, out int cp) ? cp : 0;
+                    int cpInt = int.TryParse(textBox_CodePostalADH.Text, out int cp) ? cp : 0;
                     // Valeur de CHECKBOX :
                     int orgaADH;
                     if (checkBox_OrganisateurADH.Checked)
@@ -201,8 +201,8 @@ namespace CyriTix
                     // Lancement de la modification
                     int modifADHValue = adhTableAdapter.UpdateQuery(textBox_PseudoADH.Text, textBox_PasswordADH.Text,
                         textBox_NomADH.Text, textBox_PrenomADH.Text, textBox_EmailADH.Text, textBox_Adress1ADH.Text,
-                        textBox_Adress2ADH.Text, (int)cpInt, textBox_VilleADH.Text, textBox_TelADH.Text,
-                        dateTimePicker_CotiADH.Value, dateTimePicker_InscADH.Value, orgaADH, (int)modifValue,
+                        textBox_Adress2ADH.Text, cpInt, textBox_VilleADH.Text, textBox_TelADH.Text,
+                        dateTimePicker_CotiADH.Value, dateTimePicker_InscADH.Value, orgaADH, modifValue,
                         currentADHRow.Id_adh, currentADHRow.pseudo, (int)currentADHRow.modif);
 
                     if (modifADHValue == 0)
@@ -303,11 +303,9 @@ namespace CyriTix
                     if (dateExist == 0)
                     {
                         // Dans le moteur : Identifiant des activités récuperée dans une liste caché
-                        int idact = (int)fAddInscription.addinscAct;
-
                         // valid = 0 par défaut, insert manuel
-                        int newINSC = inscTableAdapter.Insert(fAddInscription.addinscDateInscript,
-                        fAddInscription.addinscMotorise, fAddInscription.addinscsNbInvit,
+                        inscTableAdapter.Insert(fAddInscription.addinscDateInscript,
+                        fAddInscription.addinscMotorise, fAddInscription.addinscNbInvit,
                         fAddInscription.addinscInvitMoto, fAddInscription.addinscAcceptPass,
                         fAddInscription.addinscComme, 0, thisIdAdh, fAddInscription.addinscAct);
                     }
